@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+
+namespace IxsaZo.Portal.Facilities.UploadFile
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1590.0")]
+    public delegate void SaveFileStreamCompletedEventHandler(object sender, SaveFileStreamCompletedEventArgs e);
+}
